@@ -268,18 +268,18 @@ namespace jalroren
                 int fp = BitConverter.ToInt32(byte4, 0);
                 if (0 <= fi && in_range(bs, fp, fz))
                 {
-                    if (false == Directory.Exists(path + "\\" + file_ex[fi]))
+                    if (false == Directory.Exists(disk_path(path + "\\" + file_ex[fi])))
                     {
-                        Directory.CreateDirectory(path + "\\" + file_ex[fi]);
+                        Directory.CreateDirectory(disk_path(path + "\\" + file_ex[fi]));
                     }
                     byte[] bt = new byte[fz];
                     Array.Copy(bs, fp, bt, 0, fz);
                     System.IO.File.WriteAllBytes(
-                        path + "\\" + file_ex[fi] + "\\" + Path.GetFileName(name) + file_ka[fi],
+                        disk_path(path + "\\" + file_ex[fi] + "\\" + Path.GetFileName(disk_path(name)) + file_ka[fi]),
                         file_tenka(bt)
                     );
                     message_box(
-                        Path.GetFileName(path) + "\\" + file_ex[fi] + "\\" + Path.GetFileName(name) + file_ka[fi],
+                        Path.GetFileName(path) + "\\" + file_ex[fi] + "\\" + Path.GetFileName(disk_path(name)) + file_ka[fi],
                         true
                     );
                 }
@@ -304,9 +304,9 @@ namespace jalroren
             string names = "";                              //ファイル名一時保存
             for (int k = 0; k < file_e_no; k++)
             {
-                if (System.IO.Directory.Exists(fileName + "\\" + file_ex[k]))
+                if (System.IO.Directory.Exists(disk_path(fileName + "\\" + file_ex[k])))
                 {
-                    string[] file = System.IO.Directory.GetFiles(fileName + "\\" + file_ex[k], "*" + file_ka[k]);
+                    string[] file = System.IO.Directory.GetFiles(disk_path(fileName + "\\" + file_ex[k]), "*" + file_ka[k]);
                     foreach (string f in file)
                     {
                         names += f + "\n";
@@ -394,6 +394,12 @@ namespace jalroren
             // offset から length バイトが bs の範囲内か
             return offset >= 0 && length >= 0 && offset <= bs.Length && length <= bs.Length - offset;
         }
+
+        private static string disk_path(string path)
+        {
+            // "\" 区切りのパスを実行環境の区切り文字にする (arc 内の名前は "\" のまま)
+            return path.Replace('\\', Path.DirectorySeparatorChar);
+        }
         
         private string get_quest_title( byte[] bs ){
             byte[] byte4 = new byte[4];
@@ -441,7 +447,7 @@ namespace jalroren
         {
             string ttl = "";
 
-            string[] file = System.IO.Directory.GetFiles(fileName + "\\" + file_ex[6], "*" + file_ka[6]);
+            string[] file = System.IO.Directory.GetFiles(disk_path(fileName + "\\" + file_ex[6]), "*" + file_ka[6]);
             if (0 < file.Length)
             {
                 int a, d;
@@ -472,7 +478,7 @@ namespace jalroren
         /// <returns>quest id</returns>
         private string get_quest_id(string fileName)
         {
-            string[] file = System.IO.Directory.GetFiles(fileName + "\\" + file_ex[7], "*" + file_ka[7]);
+            string[] file = System.IO.Directory.GetFiles(disk_path(fileName + "\\" + file_ex[7]), "*" + file_ka[7]);
             int ttl = 0;
             if (0 < file.Length)
             {
@@ -513,6 +519,7 @@ namespace jalroren
                 if (0 <= nameR.IndexOf("<title>")) { nameR = nameR.Replace("<title>", get_quest_title(fileName)); }
                 if (0 <= nameR.IndexOf("<id>")) { nameR = nameR.Replace("<id>", get_quest_id(fileName)); }
             }
+            nameR = disk_path(nameR);
             string Dno = Path.GetDirectoryName(nameR);
             if (Dno != "")
             {
@@ -675,7 +682,7 @@ namespace jalroren
                 save_row us = get_eventdata(save_bs);
                 if (us.id == 0) { break; }
                 System.IO.File.WriteAllBytes(
-                    set_[4] + "\\q" + us.id + ".arc", us.bs
+                    disk_path(set_[4] + "\\q" + us.id + ".arc"), us.bs
                 );
             }
             quest_read(set_[4]);

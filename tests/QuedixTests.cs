@@ -116,6 +116,7 @@ namespace Tests
             Open("q1010001.mib", "q1010001_0.rem", "q1010001_1.rem");
 
             Ctl<NumericUpDown>("oq_id").Value = 1010002;
+            Ctl<TabControl>("tabControl1").SelectedIndex = 0;
             Ui.Click(form, "上書き保存ToolStripMenuItem_Click");
 
             Assert.Equal(new[] { "q1010002.mib", "q1010002_0.rem", "q1010002_1.rem" },

@@ -17,14 +17,21 @@ namespace Tests
 
         public static byte[] Gmd(params string[] strings)
         {
+            return Gmd(new byte[0], strings);
+        }
+
+        /// A .gmd whose label block holds labels (the title reader of Quest_Construct expects none).
+        public static byte[] Gmd(byte[] labels, params string[] strings)
+        {
             byte[] name = Encoding.ASCII.GetBytes("q_jpn");
             var block = new List<byte>();
             foreach (string s in strings) { block.AddRange(Encoding.UTF8.GetBytes(s)); block.Add(0); }
             var b = new List<byte>(Encoding.ASCII.GetBytes("GMD\0"));
             b.AddRange(BitConverter.GetBytes(0x010302));
             b.AddRange(new byte[12]);
-            foreach (int v in new[] { 0, strings.Length, 0, block.Count, name.Length }) b.AddRange(BitConverter.GetBytes(v));
+            foreach (int v in new[] { labels.Length > 0 ? 1 : 0, strings.Length, labels.Length, block.Count, name.Length }) b.AddRange(BitConverter.GetBytes(v));
             b.AddRange(name); b.Add(0);
+            b.AddRange(labels);
             b.AddRange(block);
             return b.ToArray();
         }
@@ -53,7 +60,7 @@ namespace Tests
             return files;
         }
 
-        static byte[] Filler(int seed, int n)
+        public static byte[] Filler(int seed, int n)
         {
             var b = new byte[n];
             for (int i = 0; i < n; i++) b[i] = (byte)(seed * 31 + i * 7);

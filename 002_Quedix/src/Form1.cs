@@ -31,6 +31,13 @@ namespace Quedix {
 		private ComboBox[][] comm;                     // 目的ごとの 対象の指定 / アイテム / モンスター
 		private NumericUpDown[] numm;                  // 目的1-3の対象番号
 		private static readonly int[] old_no = { 0, 1, 2, 3, 8, 13, 16, 17 };   // 種類ごとの old_byte の先頭
+		private ComboBox[] file_sel;                   // 表示するファイルの選択 (3 .rem, 4 .sem, 5 .esl)
+		private System.Collections.Generic.List<string> txt_s = new System.Collections.Generic.List<string>();   // .gmd の文字列
+		private bool txt_lock;
+		private NumericUpDown[] plus_nu;
+		private static readonly int[] plus_at = { -8, -9, 10, 12, 14, -16, 17, 19, 21, 23 };   // .qdp の位置 (負は 1 バイト)
+		private static readonly string[] link_syu = { "大型1", "大型2", "大型3", "大型4", "大型5", "乱入", "小型1", "小型2",
+			"報酬メインA", "報酬メインB", "報酬エクストラA", "報酬エクストラB", "報酬サブ", "支給品", "プラス" };
 
 		public Form1() {
 			InitializeComponent();
@@ -42,6 +49,14 @@ namespace Quedix {
 				new ComboBox[] { oq_k7, oq_a7, oq_m7 }, new ComboBox[] { oq_k8, oq_a8, oq_m8 }, new ComboBox[] { oq_k9, oq_a9, oq_m9 },
 				new ComboBox[] { oq_k10, oq_a10, oq_m10 } };
 			numm = new NumericUpDown[] { oq_n1, oq_n2, oq_n3 };
+			file_sel = new ComboBox[] { null, null, null, ho_sel, oo_sel, mo_sel, null, null };
+			plus_nu = new NumericUpDown[] { plus_fen, plus_fen0, plus_ft1, plus_ft2, plus_ft3, plus_tai, plus_tt1, plus_tt2, plus_ks, plus_kl };
+			for (int i = 3; i <= 5; i++) file_sel[i].SelectedIndexChanged += new EventHandler(file_sel_SelectedIndexChanged);
+			dataGridView1.CellValueChanged += new DataGridViewCellEventHandler(sikyu_CellValueChanged);
+			dataGridView2.CellValueChanged += new DataGridViewCellEventHandler(sikyu_CellValueChanged);
+			dataGridView4.CellDoubleClick += new DataGridViewCellEventHandler(dataGridView4_CellDoubleClick);
+			listBox1.SelectedIndexChanged += new EventHandler(listBox1_SelectedIndexChanged);
+			textBox1.TextChanged += new EventHandler(textBox1_TextChanged);
 			file_tyo[0] = "mibファイル|*.mib";
 			file_tyo[1] = "gmdファイル|*.gmd";
 			file_tyo[2] = "supファイル|*.sup";
@@ -222,18 +237,229 @@ namespace Quedix {
 			oqq_id = id;
 		}
 
-		// issue [C] [D] で実装する
-		private void txt_read(string fileName, byte[] bs) { }
-		private byte[] txt_edit() { return null; }
-		private void sikyu_read(string fileName, byte[] bs) { }
-		private byte[] sikyu_edit(int n) { return null; }
-		private void oomons_read(string fileName, byte[] bs) { }
-		private byte[] oomons_edit() { return null; }
-		private void komons_read(string fileName, byte[] bs) { }
-		private byte[] komons_edit() { return null; }
-		private void plus_read(string fileName, byte[] bs) { }
-		private byte[] plus_edit() { return null; }
-		private void link_read(string fileName, byte[] bs) { }
-		private byte[] link_edit() { return null; }
+		// テキスト (.gmd)
+		private void txt_read(string fileName, byte[] bs) {
+			tabControl1.SelectedIndex = 1;
+			int n = BitConverter.ToInt32(bs, 24);
+			int at = bs.Length - BitConverter.ToInt32(bs, 32);
+			txt_s.Clear();
+			for (int i = 0; i < n && at < bs.Length; i++) {
+				int e = Array.IndexOf(bs, (byte)0, at);
+				if (e < 0) e = bs.Length;
+				txt_s.Add(Encoding.UTF8.GetString(bs, at, e - at));
+				at = e + 1;
+			}
+			listBox1.Items.Clear();
+			foreach (string t in txt_s) listBox1.Items.Add(t.Replace("\r", "").Replace("\n", " "));
+			bs_[1] = bs;
+			file_[1] = fileName;
+			if (txt_s.Count > 0) listBox1.SelectedIndex = 0;
+		}
+
+		private void listBox1_SelectedIndexChanged(object sender, EventArgs e) {
+			if (listBox1.SelectedIndex < 0) return;
+			txt_lock = true;
+			textBox1.Text = txt_s[listBox1.SelectedIndex].Replace("\r\n", "\n").Replace("\n", "\r\n");
+			txt_lock = false;
+		}
+
+		private void textBox1_TextChanged(object sender, EventArgs e) {
+			int i = listBox1.SelectedIndex;
+			if (txt_lock || i < 0) return;
+			// 改行は読み込んだ文字列と同じ形で残す
+			string t = textBox1.Text.Replace("\r\n", "\n");
+			txt_s[i] = txt_s[i].Contains("\r\n") ? t.Replace("\n", "\r\n") : t;
+			txt_lock = true;
+			listBox1.Items[i] = t.Replace("\n", " ");
+			txt_lock = false;
+		}
+
+		private byte[] txt_edit() {
+			byte[] bs = bs_[1];
+			int head = bs.Length - BitConverter.ToInt32(bs, 32);
+			MemoryStream o = new MemoryStream();
+			o.Write(bs, 0, head);
+			foreach (string t in txt_s) {
+				byte[] b = Encoding.UTF8.GetBytes(t);
+				o.Write(b, 0, b.Length);
+				o.WriteByte(0);
+			}
+			byte[] r = o.ToArray();
+			put(r, 32, r.Length - head, 4);
+			return r;
+		}
+
+		// 支給品 (.sup, arere 0) / 報酬 (.rem, arere 1)
+		private void sikyu_read(string fileName, byte[] bs) {
+			tabControl1.SelectedIndex = 2 + arere;
+			DataGridView g = datagv[arere];
+			int at = arere == 0 ? 8 : 24;
+			g.Rows.Clear();
+			for (int i = 0; i < 40 && at + i * 4 + 4 <= bs.Length; i++) {
+				int k = at + i * 4;
+				int no = BitConverter.ToInt16(bs, k);
+				g.Rows.Add(item_name(no), no, (int)bs[k + 2], (int)bs[k + 3]);
+			}
+			if (arere == 0) bs_[2] = bs;
+			file_[2 + arere] = fileName;
+		}
+
+		private byte[] sikyu_edit(int n) {
+			byte[] bs = (byte[])(n == 0 ? bs_[2] : fiby_ho[ppp[3]]).Clone();
+			int at = n == 0 ? 8 : 24;
+			for (int i = 0; i < datagv[n].Rows.Count; i++) {
+				DataGridViewCellCollection c = datagv[n].Rows[i].Cells;
+				put(bs, at + i * 4, Convert.ToInt32(c[1].Value), 2);
+				bs[at + i * 4 + 2] = Convert.ToByte(c[2].Value);
+				bs[at + i * 4 + 3] = Convert.ToByte(c[3].Value);
+			}
+			return bs;
+		}
+
+		// アイテム番号が変わったら名前も変える
+		private void sikyu_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
+			if (e.ColumnIndex != 1 || e.RowIndex < 0) return;
+			DataGridViewCellCollection c = ((DataGridView)sender).Rows[e.RowIndex].Cells;
+			c[0].Value = item_name(Convert.ToInt32(c[1].Value));
+		}
+
+		private static string item_name(int no) {
+			return no >= 0 && no < henC.item_.Length ? henC.item_[no] : "";
+		}
+
+		// 表示するファイルの切り替え (報酬・大型モンスター・小型モンスター)。表示中のファイルの変更は fiby_* に残す
+		private void file_sel_SelectedIndexChanged(object sender, EventArgs e) {
+			int p = Array.IndexOf(file_sel, sender);
+			int i = file_sel[p].SelectedIndex;
+			if (i < 0 || i == ppp[p]) return;
+			if (p == 3) { fiby_ho[ppp[3]] = sikyu_edit(1); ppp[3] = i; arere = 1; sikyu_read(file_ho[i], fiby_ho[i]); }
+			if (p == 4) { fiby_oo[ppp[4]] = oomons_edit(); ppp[4] = i; oomons_read(file_oo[i], fiby_oo[i]); }
+			if (p == 5) { fiby_mo[ppp[5]] = komons_edit(); ppp[5] = i; komons_read(file_mo[i], fiby_mo[i]); }
+		}
+
+		// 大型モンスター (.sem)
+		private void oomons_read(string fileName, byte[] bs) {
+			tabControl1.SelectedIndex = 4;
+			sem_wave.Value = BitConverter.ToUInt32(bs, 8);
+			sem_area.Value = BitConverter.ToUInt32(bs, 12);
+			sem_x.Value = (decimal)BitConverter.ToSingle(bs, 16);
+			sem_y.Value = (decimal)BitConverter.ToSingle(bs, 20);
+			sem_z.Value = (decimal)BitConverter.ToSingle(bs, 24);
+			sem_r.Value = (decimal)BitConverter.ToSingle(bs, 28);
+			file_[4] = fileName;
+		}
+
+		// 値が変わった時だけ書く (float と decimal の変換で変わらないように)
+		private static void put_f(byte[] bs, int at, decimal v) {
+			if ((decimal)BitConverter.ToSingle(bs, at) != v) Array.Copy(BitConverter.GetBytes((float)v), 0, bs, at, 4);
+		}
+
+		private byte[] oomons_edit() {
+			byte[] bs = (byte[])fiby_oo[ppp[4]].Clone();
+			put(bs, 8, (long)sem_wave.Value, 4);
+			put(bs, 12, (long)sem_area.Value, 4);
+			put_f(bs, 16, sem_x.Value);
+			put_f(bs, 20, sem_y.Value);
+			put_f(bs, 24, sem_z.Value);
+			put_f(bs, 28, sem_r.Value);
+			return bs;
+		}
+
+		// 小型モンスター (.esl): ブロックごとの行
+		private System.Collections.Generic.IEnumerable<int> esl_rows(byte[] bs) {
+			for (int b = 0; b < 14; b++) {
+				int at = BitConverter.ToInt32(bs, 8 + b * 4);
+				if (at == 0) continue;
+				int n = BitConverter.ToUInt16(bs, at + 8);
+				for (int i = 0; i < n; i++) yield return at + 10 + i * 36;
+			}
+		}
+
+		private void komons_read(string fileName, byte[] bs) {
+			tabControl1.SelectedIndex = 5;
+			datagv[3].Rows.Clear();
+			foreach (int k in esl_rows(bs)) {
+				int j = get_mons(BitConverter.ToUInt16(bs, k));
+				datagv[3].Rows.Add(henC.mons_[j], j, (int)bs[k + 2], (int)bs[k + 3], (int)bs[k + 4], (int)bs[k + 5], (int)bs[k + 6],
+					(int)bs[k + 7], (int)bs[k + 8], (int)bs[k + 9], (int)BitConverter.ToUInt16(bs, k + 10), BitConverter.ToSingle(bs, k + 12),
+					BitConverter.ToSingle(bs, k + 16), BitConverter.ToSingle(bs, k + 20), (long)BitConverter.ToUInt32(bs, k + 24), BitConverter.ToInt32(bs, k + 28));
+			}
+			file_[5] = fileName;
+		}
+
+		private byte[] komons_edit() {
+			byte[] bs = (byte[])fiby_mo[ppp[5]].Clone();
+			int r = 0;
+			foreach (int k in esl_rows(bs)) {
+				DataGridViewCellCollection c = datagv[3].Rows[r++].Cells;
+				put(bs, k, henC.mint_[Convert.ToInt32(c[1].Value)], 2);
+				for (int l = 2; l <= 9; l++) bs[k + l] = Convert.ToByte(c[l].Value);
+				put(bs, k + 10, Convert.ToInt32(c[10].Value), 2);
+				for (int l = 0; l < 3; l++) Array.Copy(BitConverter.GetBytes(Convert.ToSingle(c[11 + l].Value)), 0, bs, k + 12 + l * 4, 4);
+				put(bs, k + 24, Convert.ToInt64(c[14].Value), 4);
+				put(bs, k + 28, Convert.ToInt32(c[15].Value), 4);
+			}
+			return bs;
+		}
+
+		// 行のダブルクリックで Form5 を開き、その行の値を入れる (Form5 の変更は選択中の行に入る)
+		private void dataGridView4_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
+			if (e.RowIndex < 0) return;
+			DataGridViewCellCollection c = datagv[3].Rows[e.RowIndex].Cells;
+			Form5 f = Form5.Instance5;
+			if (f.c_0.Items.Count == 0) f.c_0.Items.AddRange(henC.mons_);
+			f.c_0.SelectedIndex = Convert.ToInt32(c[1].Value);
+			NumericUpDown[] nn = { f.c_1, null, f.c_3, f.c_4, f.c_5, f.c_6, f.c_7, f.c_8, null, f.c_10, f.c_11, f.c_12, null, f.c_14 };
+			for (int i = 0; i < nn.Length; i++) {
+				if (nn[i] == null) continue;
+				decimal v = Convert.ToDecimal(c[i + 2].Value);
+				nn[i].Value = Math.Min(Math.Max(v, nn[i].Minimum), nn[i].Maximum);
+			}
+			f.Show();
+			f.Activate();
+		}
+
+		// プラス (.qdp)
+		private void plus_read(string fileName, byte[] bs) {
+			tabControl1.SelectedIndex = 5;
+			for (int i = 0; i < plus_at.Length; i++) plus_nu[i].Value = plus_at[i] < 0 ? bs[-plus_at[i]] : BitConverter.ToUInt16(bs, plus_at[i]);
+			bs_[6] = bs;
+			file_[6] = fileName;
+		}
+
+		private byte[] plus_edit() {
+			byte[] bs = (byte[])bs_[6].Clone();
+			for (int i = 0; i < plus_at.Length; i++) {
+				if (plus_at[i] < 0) bs[-plus_at[i]] = (byte)plus_nu[i].Value;
+				else put(bs, plus_at[i], (int)plus_nu[i].Value, 2);
+			}
+			return bs;
+		}
+
+		// リンク (.qdl)
+		private void link_read(string fileName, byte[] bs) {
+			tabControl1.SelectedIndex = 6;
+			dataGridView5.Rows.Clear();
+			for (int i = 0; i < link_syu.Length && 8 + i * 20 + 20 <= bs.Length; i++) {
+				int k = 8 + i * 20;
+				dataGridView5.Rows.Add(link_syu[i], (long)BitConverter.ToUInt32(bs, k), Encoding.UTF8.GetString(bs, k + 4, 16).TrimEnd('\0'));
+			}
+			bs_[7] = bs;
+			file_[7] = fileName;
+		}
+
+		private byte[] link_edit() {
+			byte[] bs = (byte[])bs_[7].Clone();
+			for (int i = 0; i < dataGridView5.Rows.Count; i++) {
+				int k = 8 + i * 20;
+				DataGridViewCellCollection c = dataGridView5.Rows[i].Cells;
+				put(bs, k, Convert.ToInt64(c[1].Value), 4);
+				byte[] name = new byte[16];
+				byte[] b = Encoding.UTF8.GetBytes("" + c[2].Value);
+				Array.Copy(b, name, Math.Min(b.Length, 16));
+				Array.Copy(name, 0, bs, k + 4, 16);
+			}
+			return bs;
+		}
 	}
 }

@@ -145,7 +145,7 @@ namespace Quedix {
 		}
 
 		private void file_save() {
-			int i = tabControl1.SelectedIndex;
+			int i = tabControl1.SelectedIndex == 6 ? 7 : tabControl1.SelectedIndex;     // リンクのタブは file_[7]
 			if (file_[i] != null) {
 				saveFileDialog1.Filter = file_tyo[i];
 				saveFileDialog1.Title = "ファイルを保存";
@@ -160,6 +160,7 @@ namespace Quedix {
 		private void read_read(string fileName, int p) {
 			file_na[p] = Path.GetFileName(fileName);
 			old_byte[old_no[p] + file_ko[p]] = File.ReadAllBytes(fileName);
+			if (file_sel[p] != null) { file_sel[p].Items.Add(Path.GetFileName(fileName)); file_sel[p].SelectedIndex = ppp[p]; }
 			if (p == 3) file_ho[file_ko[p]] = fileName;
 			else if (p == 4) file_oo[file_ko[p]] = fileName;
 			else if (p == 5) file_mo[file_ko[p]] = fileName;

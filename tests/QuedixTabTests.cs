@@ -121,6 +121,7 @@ namespace Tests
                 listed = ((Quedix.Form6)f).dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => "" + r.Cells[1].Value).ToArray();
                 Ui.Click(f, "button1_Click");
             });
+            Application.DoEvents();
             Assert.Equal(new[] { "q_0.rem" }, listed);
             rem0[26] = 4;
             Assert.Equal(rem0, File.ReadAllBytes(Path.Combine(dir, "q_0.rem")));

@@ -101,10 +101,11 @@ namespace Tests
                 listed = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[1].Value).ToArray();
                 Ui.Click(f, "button1_Click");
             });
+            Application.DoEvents();
 
             Assert.Equal(new[] { "True q1010001.mib" }, listed);
             Assert.Equal(40, File.ReadAllBytes(path)[22]);
-            Assert.True(form.IsDisposed || !form.Visible);
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]

@@ -30,14 +30,16 @@ namespace Quedix
         private void button1_Click(object sender, EventArgs e)
         {
             this.Close();
-            Form1.save_end_file(true, true);
+            // 確認画面を閉じてから (Form1 の FormClosing の外で) 終了する
+            Form1.Form1Instance.BeginInvoke(new Action(() => Form1.save_end_file(true, true)));
         }
 
         // 保存せずに終了
         private void button2_Click(object sender, EventArgs e)
         {
             this.Close();
-            Form1.save_end_file(true, false);
+            // 確認画面を閉じてから (Form1 の FormClosing の外で) 終了する
+            Form1.Form1Instance.BeginInvoke(new Action(() => Form1.save_end_file(true, false)));
         }
 
         // キャンセル

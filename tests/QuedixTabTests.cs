@@ -9,41 +9,8 @@ using QD = Quedix.Form1;
 namespace Tests
 {
     /// The text, supply, reward, monster, plus and link tabs, on files made here.
-    public class QuedixTabTests : IDisposable
+    public class QuedixTabTests : QuedixForm
     {
-        readonly string dir = Ui.TempDir();
-        QD form;
-
-        QD Open(params string[] files)
-        {
-            Ui.Set(typeof(QD), "closs", false);
-            form = new QD();
-            form.Show();
-            Ui.Drop(form, "Form1_DragDrop", files.Select(f => Path.Combine(dir, f)).ToArray());
-            return form;
-        }
-
-        public void Dispose()
-        {
-            if (form != null) form.Dispose();
-            Quedix.Form5.Instance5.Hide();
-        }
-
-        T Ctl<T>(string name) { return Ui.Get<T>(form, name); }
-
-        byte[] Write(string name, byte[] bs)
-        {
-            File.WriteAllBytes(Path.Combine(dir, name), bs);
-            return bs;
-        }
-
-        byte[] Saved(string name, int tab)
-        {
-            Ctl<TabControl>("tabControl1").SelectedIndex = tab;
-            Ui.Click(form, "上書き保存ToolStripMenuItem_Click");
-            return File.ReadAllBytes(Path.Combine(dir, name));
-        }
-
         static object[] Row(DataGridView g, int r)
         {
             return g.Rows[r].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();

@@ -8,12 +8,13 @@ using QD = Quedix.Form1;
 
 namespace Tests
 {
-    public class QuedixTests : IDisposable
+    /// Quedix started as its users start it, with the files of a test dropped on its window.
+    public abstract class QuedixForm : IDisposable
     {
-        readonly string dir = Ui.TempDir();
-        QD form;
+        protected readonly string dir = Ui.TempDir();
+        protected QD form;
 
-        QD Open(params string[] files)
+        protected QD Open(params string[] files)
         {
             Ui.Set(typeof(QD), "closs", false);
             form = new QD();
@@ -25,16 +26,28 @@ namespace Tests
         public void Dispose()
         {
             if (form != null) form.Dispose();
+            Quedix.Form5.Instance5.Hide();
         }
 
-        T Ctl<T>(string name) { return Ui.Get<T>(form, name); }
+        protected T Ctl<T>(string name) { return Ui.Get<T>(form, name); }
 
-        string Write(string name, byte[] bs)
+        protected byte[] Write(string name, byte[] bs)
         {
             File.WriteAllBytes(Path.Combine(dir, name), bs);
-            return Path.Combine(dir, name);
+            return bs;
         }
 
+        /// 上書き保存 on the given tab, and what it wrote.
+        protected byte[] Saved(string name, int tab)
+        {
+            Ctl<TabControl>("tabControl1").SelectedIndex = tab;
+            Ui.Click(form, "上書き保存ToolStripMenuItem_Click");
+            return File.ReadAllBytes(Path.Combine(dir, name));
+        }
+    }
+
+    public class QuedixTests : QuedixForm
+    {
         static byte[] Mib()
         {
             byte[] b = Quest.Mib(1010001);
@@ -48,8 +61,7 @@ namespace Tests
         [Fact]
         public void MainTab_ShowsMibAndSavesItUnchanged()
         {
-            byte[] mib = Mib();
-            string path = Write("q1010001.mib", mib);
+            byte[] mib = Write("q1010001.mib", Mib());
             Open("q1010001.mib");
 
             Assert.Equal(1010001m, Ctl<NumericUpDown>("oq_id").Value);
@@ -59,15 +71,13 @@ namespace Tests
             Assert.Equal(new object[] { "リオレウス", 2, 1, 300 }, new[] { row[0].Value, row[1].Value, row[2].Value, row[9].Value });
             Assert.Equal("q1010001", Ctl<TextBox>("textBox8").Text);
 
-            Ui.Click(form, "上書き保存ToolStripMenuItem_Click");
-            Assert.Equal(mib, File.ReadAllBytes(path));
+            Assert.Equal(mib, Saved("q1010001.mib", 0));
         }
 
         [Fact]
         public void MainTab_EditedFieldsLandAtTheirOffsets()
         {
-            byte[] mib = Mib();
-            string path = Write("q1010001.mib", mib);
+            byte[] mib = Write("q1010001.mib", Mib());
             Open("q1010001.mib");
 
             Ctl<NumericUpDown>("oq_time").Value = 30;
@@ -77,20 +87,20 @@ namespace Tests
             Ctl<ComboBox>("oq_m4").SelectedIndex = 2;               // リオレウス
             QD.datagv[2].Rows[1].Cells[9].Value = 513;
             Ctl<TextBox>("textBox8").Text = "新";
-            Ui.Click(form, "上書き保存ToolStripMenuItem_Click");
 
             mib[22] = 30; mib[18] = 101;
             BitConverter.GetBytes(-5).CopyTo(mib, 49);
             mib[169] = 2;
             mib[113 + 9] = 1; mib[113 + 10] = 2;
             Array.Clear(mib, 227, 14); Encoding.UTF8.GetBytes("新").CopyTo(mib, 227);
-            Assert.Equal(mib, File.ReadAllBytes(path));
+            Assert.Equal(mib, Saved("q1010001.mib", 0));
         }
 
         [Fact]
         public void Closing_ListsChangedFileAndSaveAndExitWritesIt()
         {
-            string path = Write("q1010001.mib", Mib());
+            Write("q1010001.mib", Mib());
+            string path = Path.Combine(dir, "q1010001.mib");
             Open("q1010001.mib");
             Ctl<NumericUpDown>("oq_time").Value = 40;
 
@@ -117,8 +127,7 @@ namespace Tests
             Open("q1010001.mib", "q1010001_0.rem", "q1010001_1.rem");
 
             Ctl<NumericUpDown>("oq_id").Value = 1010002;
-            Ctl<TabControl>("tabControl1").SelectedIndex = 0;
-            Ui.Click(form, "上書き保存ToolStripMenuItem_Click");
+            Saved("q1010002.mib", 0);
 
             Assert.Equal(new[] { "q1010002.mib", "q1010002_0.rem", "q1010002_1.rem" },
                 Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n).ToArray());

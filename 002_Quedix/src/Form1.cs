@@ -129,6 +129,13 @@ namespace Quedix {
 			Array.Copy(BitConverter.GetBytes(v), 0, bs, at, n);
 		}
 
+		// n バイトまでの UTF-8 文字列、残りは 0
+		private static void put_s(byte[] bs, int at, string v, int n) {
+			byte[] b = Encoding.UTF8.GetBytes(v);
+			Array.Clear(bs, at, n);
+			Array.Copy(b, 0, bs, at, Math.Min(b.Length, n));
+		}
+
 		// 目的の対象番号: 0 読込値, 1 アイテム, 2 モンスター
 		private void put_target(byte[] bs, int at, int i) {
 			if (comm[i][0].SelectedIndex == 1) put(bs, at, comm[i][1].SelectedIndex, 2);
@@ -211,10 +218,7 @@ namespace Quedix {
 			bs[216] = (byte)oq_icn3.SelectedIndex;
 			bs[217] = (byte)oq_icn4.SelectedIndex;
 			bs[218] = (byte)oq_icn5.SelectedIndex;
-			byte[] name = new byte[14];
-			byte[] tx = Encoding.UTF8.GetBytes(textBox8.Text);
-			Array.Copy(tx, name, Math.Min(tx.Length, 14));
-			Array.Copy(name, 0, bs, 227, 14);
+			put_s(bs, 227, textBox8.Text, 14);
 			put(bs, 241, (int)numericUpDown2.Value, 4);
 			put(bs, 245, (int)numericUpDown3.Value, 4);
 			return bs;
@@ -250,7 +254,7 @@ namespace Quedix {
 				at = e + 1;
 			}
 			listBox1.Items.Clear();
-			foreach (string t in txt_s) listBox1.Items.Add(t.Replace("\r", "").Replace("\n", " "));
+			foreach (string t in txt_s) listBox1.Items.Add(txt_line(t));
 			bs_[1] = bs;
 			file_[1] = fileName;
 			if (txt_s.Count > 0) listBox1.SelectedIndex = 0;
@@ -269,9 +273,12 @@ namespace Quedix {
 			// 改行は読み込んだ文字列と同じ形で残す
 			string t = textBox1.Text.Replace("\r\n", "\n");
 			txt_s[i] = txt_s[i].Contains("\r\n") ? t.Replace("\n", "\r\n") : t;
-			txt_lock = true;
-			listBox1.Items[i] = t.Replace("\n", " ");
-			txt_lock = false;
+			listBox1.Items[i] = txt_line(t);
+		}
+
+		// 一覧に出す一行
+		private static string txt_line(string t) {
+			return t.Replace("\r", "").Replace("\n", " ");
 		}
 
 		private byte[] txt_edit() {
@@ -454,10 +461,7 @@ namespace Quedix {
 				int k = 8 + i * 20;
 				DataGridViewCellCollection c = dataGridView5.Rows[i].Cells;
 				put(bs, k, Convert.ToInt64(c[1].Value), 4);
-				byte[] name = new byte[16];
-				byte[] b = Encoding.UTF8.GetBytes("" + c[2].Value);
-				Array.Copy(b, name, Math.Min(b.Length, 16));
-				Array.Copy(name, 0, bs, k + 4, 16);
+				put_s(bs, k + 4, "" + c[2].Value, 16);
 			}
 			return bs;
 		}

@@ -84,7 +84,7 @@ namespace Tests
 
             Directory.Delete(quest, true);
             string unpacked = Run(dir, quest + ".arc");
-            Assert.Contains(@"q1010001\questData\q1010001.mib", unpacked);
+            Assert.Contains(@"q1010001\questData\q1010001.mib", unpacked.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None));
             Assert.Contains("完了。1 / 1", unpacked);
             foreach (var f in files)
                 Assert.Equal(f.Value, File.ReadAllBytes(Path.Combine(quest, f.Key)));
@@ -125,18 +125,24 @@ namespace Tests
         }
 
         [Fact]
-        public void UpdateButton_RereadsQuestFolder()
+        public void UpdateButton_RereadsQuestFolderInNameOrder_ThatSaveKeeps()
         {
             Open();
             Assert.Empty(Rows());
-            string q = Path.Combine(dir, "src", "q1010005");
-            Quest.Folder(q, 1010005, "追加");
             Directory.CreateDirectory(Path.Combine(dir, "quest"));
-            File.WriteAllBytes(Path.Combine(dir, "quest", "q1010005.arc"), (byte[])Ui.Call(form, "arc_save", q));
+            foreach (int id in new[] { 12101, 12103, 12102 })
+            {
+                string q = Path.Combine(dir, "src", "q" + id);
+                Quest.Folder(q, id, "追加" + id);
+                File.WriteAllBytes(Path.Combine(dir, "quest", "q" + id + ".arc"), (byte[])Ui.Call(form, "arc_save", q));
+            }
 
             Ui.Click(form, "button2_Click");
 
-            Assert.Equal(new[] { new[] { "1", "1010005", "追加" } }, Rows());
+            Assert.Equal(new[] { new[] { "1", "12101", "追加12101" }, new[] { "2", "12102", "追加12102" }, new[] { "3", "12103", "追加12103" } }, Rows());
+            Ui.Modal(() => Ui.Click(form, "button1_Click"));
+            byte[] ev = File.ReadAllBytes(Path.Combine(dir, "event.que"));
+            Assert.Equal(new[] { 12101, 12102, 12103 }, new[] { 0, 1, 2 }.Select(i => BitConverter.ToInt32(ev, i * 5120)));
         }
 
         [Fact]

@@ -279,7 +279,7 @@ namespace jalroren
                         file_tenka(bt)
                     );
                     message_box(
-                        Path.GetFileName(path) + "\\" + file_ex[fi] + "\\" + Path.GetFileName(disk_path(name)) + file_ka[fi],
+                        Path.GetFileName(disk_path(path)) + "\\" + file_ex[fi] + "\\" + Path.GetFileName(disk_path(name)) + file_ka[fi],
                         true
                     );
                 }
@@ -701,6 +701,8 @@ namespace jalroren
             }
             string[] e_files = Directory.GetFiles(path, "q??1*.arc");
             string[] ee_files = Directory.GetFiles(path, "q??2*.arc");
+            Array.Sort(e_files, StringComparer.OrdinalIgnoreCase);
+            Array.Sort(ee_files, StringComparer.OrdinalIgnoreCase);
 
             // 読み込み
             quest_data_read(e_files, false);

@@ -53,15 +53,21 @@ namespace Tests
                 .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => "" + c.Value).ToArray()).ToArray();
         }
 
-        /// An event save holding the .arc of each quest folder, packed by the open form.
+        /// The .arc of a quest folder made for id, packed by the open form.
+        byte[] Arc(int id, string title)
+        {
+            string q = Path.Combine(dir, "src", "q" + id);
+            Quest.Folder(q, id, title);
+            return (byte[])Ui.Call(form, "arc_save", q);
+        }
+
+        /// An event save holding the .arc of each quest.
         string Que(string name, params int[] ids)
         {
             var que = new byte[5120 * 160];
             for (int i = 0; i < ids.Length; i++)
             {
-                string q = Path.Combine(dir, "src", "q" + ids[i]);
-                Quest.Folder(q, ids[i], "クエスト" + ids[i]);
-                byte[] arc = (byte[])Ui.Call(form, "arc_save", q);
+                byte[] arc = Arc(ids[i], "クエスト" + ids[i]);
                 BitConverter.GetBytes(ids[i]).CopyTo(que, i * 5120);
                 BitConverter.GetBytes(arc.Length).CopyTo(que, i * 5120 + 4);
                 arc.CopyTo(que, i * 5120 + 8);
@@ -131,11 +137,7 @@ namespace Tests
             Assert.Empty(Rows());
             Directory.CreateDirectory(Path.Combine(dir, "quest"));
             foreach (int id in new[] { 12101, 12103, 12102 })
-            {
-                string q = Path.Combine(dir, "src", "q" + id);
-                Quest.Folder(q, id, "追加" + id);
-                File.WriteAllBytes(Path.Combine(dir, "quest", "q" + id + ".arc"), (byte[])Ui.Call(form, "arc_save", q));
-            }
+                File.WriteAllBytes(Path.Combine(dir, "quest", "q" + id + ".arc"), Arc(id, "追加" + id));
 
             Ui.Click(form, "button2_Click");
 

@@ -145,6 +145,17 @@ namespace Tests
             Ui.Modal(() => Ui.Click(form, "button1_Click"));
             byte[] ev = File.ReadAllBytes(Path.Combine(dir, "event.que"));
             Assert.Equal(new[] { 12101, 12102, 12103 }, new[] { 0, 1, 2 }.Select(i => BitConverter.ToInt32(ev, i * 5120)));
+
+            // a quest too large for its slot is not saved over the stock flags: the saved file stays as it was
+            string big = Path.Combine(dir, "src", "q12104");
+            Quest.Folder(big, 12104, "大きい");
+            var noise = new byte[6000];
+            new Random(1).NextBytes(noise);
+            File.WriteAllBytes(Path.Combine(big, "zako", "emSetList", "q12104.esl"), noise);
+            File.WriteAllBytes(Path.Combine(dir, "quest", "q12104.arc"), (byte[])Ui.Call(form, "arc_save", big));
+            Ui.Click(form, "button2_Click");
+            Ui.Modal(() => Ui.Click(form, "button1_Click"));
+            Assert.Equal(ev, File.ReadAllBytes(Path.Combine(dir, "event.que")));
         }
 
         [Fact]

@@ -747,7 +747,7 @@ namespace jalroren
         }
 
 
-        private void quest_savedit(string fileName, bool b)
+        private bool quest_savedit(string fileName, bool b)
         {
             int bnm = b ? 45 : 160;                 //ファイルの最大領域サイズ
             byte[] outbs = new byte[5120 * bnm];    //書き込むファイルのサイズ
@@ -770,6 +770,11 @@ namespace jalroren
                 if (data[dno].challenge == b) {
                     // 書き込むリストがクエストならば
                     int no = wno * 5120;
+                    if (0x1300 - 8 < data[dno].bs.Length)                                                        //stockflag の前に収まらない
+                    {
+                        MessageBox.Show(data[dno].id + " のクエストが大きすぎるため保存できません。(" + data[dno].bs.Length + " / " + (0x1300 - 8) + " バイト)");
+                        return false;
+                    }
                     Array.Copy(BitConverter.GetBytes(data[dno].id), 0, outbs, no, 4);                               //id
                     Array.Copy(BitConverter.GetBytes(data[dno].bs.Length), 0, outbs, no + 4, 4);                    //size
                     Array.Copy(data[dno].bs, 0, outbs, no + 8, data[dno].bs.Length);                                //bs
@@ -780,14 +785,16 @@ namespace jalroren
             }
 
             System.IO.File.WriteAllBytes(fileName, outbs);
+            return true;
         }
 
         // 保存ボタン
         private void button1_Click(object sender, EventArgs e)
         {
-            quest_savedit(set_[2], false);
-            quest_savedit(set_[3], true);
-            MessageBox.Show("保存しました。");
+            if (quest_savedit(set_[2], false) && quest_savedit(set_[3], true))
+            {
+                MessageBox.Show("保存しました。");
+            }
         }
         // 更新ボタン
         private void button2_Click(object sender, EventArgs e)

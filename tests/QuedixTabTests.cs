@@ -163,9 +163,12 @@ namespace Tests
             f5.c_0.SelectedIndex = 6;                                  // ディアブロス (7)
             f5.c_1.Value = 5;
             f5.c_10.Value = 12.5m;
+            f5.c_7.Text = "1";                                         // 変化4 に 1, 2 と打って次の欄へ移る
+            f5.c_7.Text = "12";
+            Ui.Call(f5.c_7, "ValidateEditText");
 
             int k = 64 + 82 + 10;
-            esl[k] = 7; esl[k + 1] = 0; esl[k + 2] = 5;
+            esl[k] = 7; esl[k + 1] = 0; esl[k + 2] = 5; esl[k + 8] = 12;
             BitConverter.GetBytes(12.5f).CopyTo(esl, k + 12);
             Assert.Equal(esl, Saved("q.esl", 5));
         }
@@ -212,19 +215,41 @@ namespace Tests
             Assert.Equal(qdl, Saved("q.qdl", 6));
 
             g.Rows[14].Cells[2].Value = "q1010002_plus";
-            string renamed = Path.Combine(dir, "r.qdl");
-            Ui.Modal(() => Ui.Click(form, "名前を付けて保存ToolStripMenuItem_Click"), f =>
-            {
-                Control[] all = Controls(f).ToArray();
-                all.OfType<ComboBox>().First(c => c.Text == "q.qdl").Text = renamed;
-                all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-            });
+            string renamed = SaveAs("q.qdl", "r.qdl");
 
             Array.Clear(qdl, 12 + 14 * 20, 16);
             Encoding.ASCII.GetBytes("q1010002_plus").CopyTo(qdl, 12 + 14 * 20);
             Assert.Equal(qdl, File.ReadAllBytes(renamed));
             Assert.Equal(Quest.Filler(5, 25), File.ReadAllBytes(Path.Combine(dir, "q.qdp")));
             Assert.Equal(Path.Combine(dir, "q.qdp"), Ui.Get<string[]>(form, "file_")[6]);
+        }
+
+        /// 名前を付けて保存 on the shown tab, answered with the name in dir.
+        string SaveAs(string shown, string name)
+        {
+            string path = Path.Combine(dir, name);
+            Ui.Modal(() => Ui.Click(form, "名前を付けて保存ToolStripMenuItem_Click"), f =>
+            {
+                Control[] all = Controls(f).ToArray();
+                all.OfType<ComboBox>().First(c => c.Text == shown).Text = path;
+                all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+            });
+            return path;
+        }
+
+        [Fact]
+        public void RewardTab_SaveAsMovesLaterSavesToTheNewFile()
+        {
+            byte[] rem0 = Write("q_0.rem", Items(184, 24, new[] { 9, 1, 50 }));
+            Write("q_1.rem", Items(184, 24, new[] { 13, 3, 100 }));
+            Open("q_0.rem", "q_1.rem");
+            string renamed = SaveAs("q_0.rem", "r.rem");
+
+            QD.datagv[1].Rows[0].Cells[2].Value = 4;
+            Ui.Click(form, "全て保存ToolStripMenuItem_Click");
+            Assert.Equal(rem0, File.ReadAllBytes(Path.Combine(dir, "q_0.rem")));
+            rem0[26] = 4;
+            Assert.Equal(rem0, File.ReadAllBytes(renamed));
         }
 
         static System.Collections.Generic.IEnumerable<Control> Controls(Control c)

@@ -152,6 +152,7 @@ namespace Quedix {
 				saveFileDialog1.FileName = Path.GetFileName(file_[i]);
 				if (saveFileDialog1.ShowDialog() == DialogResult.OK) {
 					file_[i] = saveFileDialog1.FileName;
+					if (i >= 3 && i <= 5) (i == 3 ? file_ho : i == 4 ? file_oo : file_mo)[ppp[i]] = file_[i];     // 報酬・大型・小型は表示中のファイルの名前も
 					ee_edit();
 				}
 			}

@@ -34,17 +34,17 @@ namespace Quedix
             this.Closing += new CancelEventHandler(Form_Closing);
 
             c_0.SelectedIndexChanged += new System.EventHandler(data_change1);
-            c_1.TextChanged += new System.EventHandler(data_change);
-            c_3.TextChanged += new System.EventHandler(data_change);
-            c_4.TextChanged += new System.EventHandler(data_change);
-            c_5.TextChanged += new System.EventHandler(data_change);
-            c_6.TextChanged += new System.EventHandler(data_change);
-            c_7.TextChanged += new System.EventHandler(data_change);
-            c_8.TextChanged += new System.EventHandler(data_change);
-            c_10.TextChanged += new System.EventHandler(data_change);
-            c_11.TextChanged += new System.EventHandler(data_change);
-            c_12.TextChanged += new System.EventHandler(data_change);
-            c_14.TextChanged += new System.EventHandler(data_change);
+            c_1.ValueChanged += new System.EventHandler(data_change);
+            c_3.ValueChanged += new System.EventHandler(data_change);
+            c_4.ValueChanged += new System.EventHandler(data_change);
+            c_5.ValueChanged += new System.EventHandler(data_change);
+            c_6.ValueChanged += new System.EventHandler(data_change);
+            c_7.ValueChanged += new System.EventHandler(data_change);
+            c_8.ValueChanged += new System.EventHandler(data_change);
+            c_10.ValueChanged += new System.EventHandler(data_change);
+            c_11.ValueChanged += new System.EventHandler(data_change);
+            c_12.ValueChanged += new System.EventHandler(data_change);
+            c_14.ValueChanged += new System.EventHandler(data_change);
         }
         /// <summary>
         /// Cell 0 gets the name from henC.mons_ and cell 1 the index itself; SelectedIndex of -1
